@@ -17,6 +17,10 @@ namespace DllModelli2020
         /// </summary>
         public static void ApriDataBase(string Connessione)
         {
+            if (Base.State == 1)
+            {
+                Base.Close();
+            }
             Base = new ConnectionClass();
             Base.ConnectionString = Connessione;
             Base.Open(string.Empty, string.Empty, string.Empty, -1);

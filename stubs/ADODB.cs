@@ -6,6 +6,8 @@ namespace ADODB
     public interface Connection
     {
         string ConnectionString { get; set; }
+        int State { get; }
+        void Close();
         void Open(string ConnectionString, string UserID, string Password, int Options);
     }
 
@@ -22,6 +24,16 @@ namespace ADODB
         public void Open(string ConnectionString, string UserID, string Password, int Options)
         {
             Odbc.Open();
+        }
+
+        public int State
+        {
+            get { return (int)Odbc.State; }
+        }
+
+        public void Close()
+        {
+            Odbc.Close();
         }
     }
 }
