@@ -50,7 +50,6 @@ namespace DllModelli2020
             {
                 // Any exception while padding is swallowed and SS is returned as it stood.
                 ProjectData.SetProjectError(ex);
-                Exception exception = ex;
                 ProjectData.ClearProjectError();
             }
             return SS;
