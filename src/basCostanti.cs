@@ -36,12 +36,11 @@ namespace DllModelli2020
             {
                 if (L > 0)
                 {
-                    if (Strings.Len(SS) != (int)L)
+                    if (Strings.Len(SS) != L)
                     {
-                        short num = checked((short)((int)L - Strings.Len(SS)));
-                        if (num > 0)
+                        if (L - Strings.Len(SS) > 0)
                         {
-                            SS = Strings.Space(checked((int)L - Strings.Len(SS))) + SS;
+                            SS = Strings.Space(L - Strings.Len(SS)) + SS;
                         }
                     }
                 }
